@@ -1,0 +1,747 @@
+using Unity.VisualScripting;
+using UnityEngine.Scripting;
+
+namespace Unity.VisualScripting.Generated.Aot
+{
+    public partial class AotStubs
+    {
+        /// <summary>
+        /// Each stub exists only so that the ahead-of-time compiler sees these operator calls and
+        /// generic instantiations. [Preserve] keeps the stripper from removing a method that
+        /// nothing calls. Removing a stub can make a graph node that uses this operator fail at
+        /// runtime on platforms without code generation.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UI_LayoutElement_op_Inequality()
+        {
+            // Both operands are typed UnityEngine.Object, so the != below binds to
+            // UnityEngine.Object's operator whatever type the method name mentions. Changing the
+            // declared type changes which operator is kept.
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            // The result is discarded. The expression is written only so the operator method is
+            // referenced from code the compiler keeps.
+            var _ = a != b;
+            // The type arguments must match the operator signature exactly: the two parameter
+            // types, then the return type last. A closed generic type that never appears in
+            // compiled code has no ahead-of-time code, so each distinct argument list needs its
+            // own stub.
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f1 = new(default);
+            // Calling the Invoke overload that takes the arguments makes the compiler generate its
+            // code for this instantiation.
+            __f1.Invoke(default, a, b);
+            // The overload without arguments is referenced as well, so that it is also compiled
+            // for this instantiation. Dropping either call leaves that path without generated
+            // code.
+            __f1.Invoke(default);
+        }
+
+        /// <summary>
+        /// This holds one pattern for the implicit bool conversion. The stub is meant to be
+        /// compiled, not run. All values are defaults because only the references matter.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UI_LayoutGroup_op_Implicit()
+        {
+            // The variable is typed UnityEngine.Object whatever its name says, so the cast below
+            // uses UnityEngine.Object's implicit bool operator. A null reference converts to
+            // false.
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            // The explicit cast forces the implicit operator to be referenced. Without it, nothing
+            // in compiled code mentions the conversion.
+            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            // The single-argument form is Object in, bool out, matching the conversion operator.
+            // It is a different closed generic type from the two-argument invoker, so it needs its
+            // own reference.
+            StaticFunctionInvoker<UnityEngine.Object, bool> __f1 = new(default);
+            __f1.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f1.Invoke(default);
+        }
+
+        /// <summary>
+        /// In the equality stubs, == on two UnityEngine.Object operands binds to
+        /// UnityEngine.Object's operator, not reference equality. This is what graph nodes reach
+        /// when they compare components.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UI_LayoutGroup_op_Equality()
+        {
+            // The cast on default is needed because var cannot infer a type from a bare default.
+            // The result is a null UnityEngine.Object.
+            var a = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = a == unityEngineUIMaskableGraphic;
+            // Each invoker local carries a distinct numbered name. The locals are method-scoped,
+            // so the numbers only need to differ within a method, and renumbering is harmless.
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f2 = new(default);
+            __f2.Invoke(default, a, unityEngineUIMaskableGraphic);
+            // As in every stub, the argument-less Invoke is referenced after the full one. Their
+            // order does not matter to the compiler.
+            __f2.Invoke(default);
+        }
+
+        /// <summary>
+        /// Every inequality stub has the same shape. Only the type named in the method identifies
+        /// which graph operator it backs.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UI_LayoutGroup_op_Inequality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            // The variable name has no meaning. Only its declared type UnityEngine.Object affects
+            // binding.
+            var two = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup != two;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f3 = new(default);
+            __f3.Invoke(default, unityEngineUIVerticalLayoutGroup, two);
+            __f3.Invoke(default);
+        }
+
+        /// <summary>
+        /// This stub and the later per-type stubs preserve the same UnityEngine.Object operator and
+        /// the same invoker instantiation as earlier stubs. Generic code is shared per
+        /// instantiation, so the repetition costs no extra generated code. Each method still counts
+        /// as its own entry point.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            StaticFunctionInvoker<UnityEngine.Object, bool> __f4 = new(default);
+            __f4.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f4.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_VerticalLayoutGroup_op_Equality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f5 = new(default);
+            __f5.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f5.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_VerticalLayoutGroup_op_Inequality()
+        {
+            // An explicitly typed declaration with default gives the same null UnityEngine.Object
+            // as the cast form used elsewhere. Either form keeps the operator binding unchanged.
+            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f6 = new(default);
+            __f6.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f6.Invoke(default);
+        }
+
+        /// <summary>
+        /// For masks, the truth test goes through UnityEngine.Object's implicit bool. A null or
+        /// destroyed object tests false.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UI_Mask_op_Implicit()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            StaticFunctionInvoker<UnityEngine.Object, bool> __f7 = new(default);
+            __f7.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f7.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_Mask_op_Equality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f8 = new(default);
+            __f8.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f8.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_Mask_op_Inequality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f9 = new(default);
+            __f9.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f9.Invoke(default);
+        }
+
+        /// <summary>
+        /// Graphic components are compared through UnityEngine.Object here. Any component-specific
+        /// overload would not be kept by this stub.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UI_MaskableGraphic_op_Implicit()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            StaticFunctionInvoker<UnityEngine.Object, bool> __f10 = new(default);
+            __f10.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f10.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_MaskableGraphic_op_Equality()
+        {
+            // The declared type is what selects the operator. Widening it to object would turn ==
+            // into reference equality and stop preserving the UnityEngine.Object operator.
+            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f11 = new(default);
+            __f11.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f11.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_MaskableGraphic_op_Inequality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f12 = new(default);
+            __f12.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f12.Invoke(default);
+        }
+
+        /// <summary>
+        /// The raw image stubs follow the same three-operator pattern: truth test, equality and
+        /// inequality.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UI_RawImage_op_Implicit()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            StaticFunctionInvoker<UnityEngine.Object, bool> __f13 = new(default);
+            __f13.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f13.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_RawImage_op_Equality()
+        {
+            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f14 = new(default);
+            __f14.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f14.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_RawImage_op_Inequality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f15 = new(default);
+            __f15.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f15.Invoke(default);
+        }
+
+        /// <summary>
+        /// These are the rect mask stubs. Nothing is executed, so the default arguments never reach
+        /// a real object.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UI_RectMask2D_op_Implicit()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            StaticFunctionInvoker<UnityEngine.Object, bool> __f16 = new(default);
+            __f16.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f16.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_RectMask2D_op_Equality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f17 = new(default);
+            __f17.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f17.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_RectMask2D_op_Inequality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f18 = new(default);
+            __f18.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f18.Invoke(default);
+        }
+
+        /// <summary>
+        /// The scrollbar truth test keeps the Object-to-bool invoker alive for graphs that test
+        /// this component directly.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UI_Scrollbar_op_Implicit()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            StaticFunctionInvoker<UnityEngine.Object, bool> __f19 = new(default);
+            __f19.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f19.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_Scrollbar_op_Equality()
+        {
+            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f20 = new(default);
+            __f20.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f20.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_Scrollbar_op_Inequality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f21 = new(default);
+            __f21.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f21.Invoke(default);
+        }
+
+        /// <summary>
+        /// The declared type is explicit here instead of a cast. The outcome is identical.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UI_ScrollRect_op_Implicit()
+        {
+            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
+            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            StaticFunctionInvoker<UnityEngine.Object, bool> __f22 = new(default);
+            __f22.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f22.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_ScrollRect_op_Equality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f23 = new(default);
+            __f23.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f23.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_ScrollRect_op_Inequality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f24 = new(default);
+            __f24.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f24.Invoke(default);
+        }
+
+        /// <summary>
+        /// Selectable operators are preserved separately so that graph nodes resolved against this
+        /// type still find compiled code.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UI_Selectable_op_Implicit()
+        {
+            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
+            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            StaticFunctionInvoker<UnityEngine.Object, bool> __f25 = new(default);
+            __f25.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f25.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_Selectable_op_Equality()
+        {
+            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f26 = new(default);
+            __f26.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f26.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_Selectable_op_Inequality()
+        {
+            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f27 = new(default);
+            __f27.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f27.Invoke(default);
+        }
+
+        /// <summary>
+        /// The slider implicit conversion uses the same single-argument invoker shape as the other
+        /// truth-test stubs.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UI_Slider_op_Implicit()
+        {
+            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
+            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            StaticFunctionInvoker<UnityEngine.Object, bool> __f28 = new(default);
+            __f28.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f28.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_Slider_op_Equality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f29 = new(default);
+            __f29.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f29.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_Slider_op_Inequality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            // The name two carries no meaning. The operand is still a null UnityEngine.Object.
+            var two = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup != two;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f30 = new(default);
+            __f30.Invoke(default, unityEngineUIVerticalLayoutGroup, two);
+            __f30.Invoke(default);
+        }
+
+        /// <summary>
+        /// These are the text component operator stubs. Keep all three, because graphs may use any
+        /// of them.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UI_Text_op_Implicit()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            StaticFunctionInvoker<UnityEngine.Object, bool> __f31 = new(default);
+            __f31.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f31.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_Text_op_Equality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f32 = new(default);
+            __f32.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f32.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_Text_op_Inequality()
+        {
+            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f33 = new(default);
+            __f33.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f33.Invoke(default);
+        }
+
+        /// <summary>
+        /// The toggle truth test follows the same pattern, with one operand and a bool result.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UI_Toggle_op_Implicit()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            StaticFunctionInvoker<UnityEngine.Object, bool> __f34 = new(default);
+            __f34.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f34.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_Toggle_op_Equality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f35 = new(default);
+            __f35.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f35.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_Toggle_op_Inequality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f36 = new(default);
+            __f36.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f36.Invoke(default);
+        }
+
+        /// <summary>
+        /// The toggle group stubs are needed because unreferenced members can be stripped per type.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UI_ToggleGroup_op_Implicit()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            StaticFunctionInvoker<UnityEngine.Object, bool> __f37 = new(default);
+            __f37.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f37.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_ToggleGroup_op_Equality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f38 = new(default);
+            __f38.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f38.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_ToggleGroup_op_Inequality()
+        {
+            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f39 = new(default);
+            __f39.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f39.Invoke(default);
+        }
+
+        /// <summary>
+        /// The mesh effect stubs preserve the same UnityEngine.Object operators under this type's
+        /// entry points.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UI_BaseMeshEffect_op_Implicit()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            StaticFunctionInvoker<UnityEngine.Object, bool> __f40 = new(default);
+            __f40.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f40.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_BaseMeshEffect_op_Equality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f41 = new(default);
+            __f41.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f41.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_BaseMeshEffect_op_Inequality()
+        {
+            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f42 = new(default);
+            __f42.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f42.Invoke(default);
+        }
+
+        /// <summary>
+        /// The outline stubs follow the same pattern, with defaults only and no runtime effect
+        /// intended.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UI_Outline_op_Implicit()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            StaticFunctionInvoker<UnityEngine.Object, bool> __f43 = new(default);
+            __f43.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f43.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_Outline_op_Equality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f44 = new(default);
+            __f44.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f44.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_Outline_op_Inequality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f45 = new(default);
+            __f45.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f45.Invoke(default);
+        }
+
+        /// <summary>
+        /// The position-as-UV stubs follow the same three-stub pattern.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UI_PositionAsUV1_op_Implicit()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            StaticFunctionInvoker<UnityEngine.Object, bool> __f46 = new(default);
+            __f46.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f46.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_PositionAsUV1_op_Equality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f47 = new(default);
+            __f47.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f47.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_PositionAsUV1_op_Inequality()
+        {
+            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f48 = new(default);
+            __f48.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f48.Invoke(default);
+        }
+
+        /// <summary>
+        /// The shadow stubs are the last in the UnityEngine.UI set.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UI_Shadow_op_Implicit()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            StaticFunctionInvoker<UnityEngine.Object, bool> __f49 = new(default);
+            __f49.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f49.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_Shadow_op_Equality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f50 = new(default);
+            __f50.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f50.Invoke(default);
+        }
+
+        [Preserve]
+        public static void UnityEngine_UI_Shadow_op_Inequality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f51 = new(default);
+            __f51.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f51.Invoke(default);
+        }
+        
+        /// <summary>
+        /// The UIElements types use the same UnityEngine.Object operators, since their operands are
+        /// declared with that type.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            StaticFunctionInvoker<UnityEngine.Object, bool> __f52 = new(default);
+            __f52.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f52.Invoke(default);
+        }
+        
+        [Preserve]
+        public static void UnityEngine_UIElements_PanelEventHandler_op_Equality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f53 = new(default);
+            __f53.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f53.Invoke(default);
+        }
+        
+        /// <summary>
+        /// The inequality stub for this handler mirrors the equality stub above it, with a separate
+        /// numbered invoker local.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UIElements_PanelEventHandler_op_Inequality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f54 = new(default);
+            __f54.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f54.Invoke(default);
+        }
+        
+        /// <summary>
+        /// The panel raycaster has a truth test and equality stub in this set. No inequality stub
+        /// exists for it.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            StaticFunctionInvoker<UnityEngine.Object, bool> __f55 = new(default);
+            __f55.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f55.Invoke(default);
+        }
+        
+        /// <summary>
+        /// This is the final equality stub. Its invoker type matches the other two-operand stubs,
+        /// Object, Object, bool.
+        /// </summary>
+        [Preserve]
+        public static void UnityEngine_UIElements_PanelRaycaster_op_Equality()
+        {
+            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
+            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f56 = new(default);
+            __f56.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f56.Invoke(default);
+        }
+    }
+}
