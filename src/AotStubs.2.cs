@@ -716,8 +716,8 @@ namespace Unity.VisualScripting.Generated.Aot
         }
         
         /// <summary>
-        /// The panel raycaster has a truth test and equality stub in this set. No inequality stub
-        /// exists for it.
+        /// The panel raycaster has a truth test and equality stub in this set. Its inequality stub
+        /// is the first one in AotStubs.3.cs.
         /// </summary>
         [Preserve]
         public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
@@ -730,7 +730,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
         
         /// <summary>
-        /// This is the final equality stub. Its invoker type matches the other two-operand stubs,
+        /// This part's final equality stub. Its invoker type matches the other two-operand stubs,
         /// Object, Object, bool.
         /// </summary>
         [Preserve]
