@@ -1,4 +1,4 @@
-// Plain stand-in for the engine's TMPro text types that AotStubs.4.cs declares its locals with.
+// Plain stand-in for the engine's TMPro text types that AotStubs.TMPro.cs declares its locals with.
 // Each is only a UnityEngine.Object, whose operators the stubs reference.
 namespace TMPro
 {

@@ -41,7 +41,7 @@ namespace UnityEngine.Scripting
 namespace UnityEngine.SceneManagement
 {
     /// <summary>
-    /// Present so that the namespace AotStubs.4.cs imports exists; the stubs use none of it.
+    /// Present so that the namespace AotStubs.TMPro.cs imports exists; the stubs use none of it.
     /// </summary>
     public static class SceneManager
     {

@@ -717,7 +717,7 @@ namespace Unity.VisualScripting.Generated.Aot
         
         /// <summary>
         /// The panel raycaster has a truth test and equality stub in this set. Its inequality stub
-        /// is the first one in AotStubs.3.cs.
+        /// is the first one in AotStubs.EventSystemsAndTMPro.cs.
         /// </summary>
         [Preserve]
         public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
