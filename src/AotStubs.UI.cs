@@ -43,18 +43,17 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_LayoutGroup_op_Implicit()
         {
-            // The variable is typed UnityEngine.Object whatever its name says, so the cast below
-            // uses UnityEngine.Object's implicit bool operator. A null reference converts to
-            // false.
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
+            // The variable is typed UnityEngine.Object, so the cast below uses
+            // UnityEngine.Object's implicit bool operator. A null reference converts to false.
+            var a = (UnityEngine.Object)default;
             // The explicit cast forces the implicit operator to be referenced. Without it, nothing
             // in compiled code mentions the conversion.
-            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            var _ = (bool)a;
             // The single-argument form is Object in, bool out, matching the conversion operator.
             // It is a different closed generic type from the two-argument invoker, so it needs its
             // own reference.
             StaticFunctionInvoker<UnityEngine.Object, bool> __f1 = new(default);
-            __f1.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f1.Invoke(default, a);
             __f1.Invoke(default);
         }
 
@@ -69,12 +68,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // The cast on default is needed because var cannot infer a type from a bare default.
             // The result is a null UnityEngine.Object.
             var a = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = a == unityEngineUIMaskableGraphic;
+            var b = (UnityEngine.Object)default;
+            var _ = a == b;
             // Each invoker local carries a distinct numbered name. The locals are method-scoped,
             // so the numbers only need to differ within a method, and renumbering is harmless.
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f2 = new(default);
-            __f2.Invoke(default, a, unityEngineUIMaskableGraphic);
+            __f2.Invoke(default, a, b);
             // As in every stub, the argument-less Invoke is referenced after the full one. Their
             // order does not matter to the compiler.
             __f2.Invoke(default);
@@ -87,13 +86,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_LayoutGroup_op_Inequality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            // The variable name has no meaning. Only its declared type UnityEngine.Object affects
-            // binding.
-            var two = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup != two;
+            var a = (UnityEngine.Object)default;
+            // Only the operands' declared type UnityEngine.Object affects binding.
+            var b = (UnityEngine.Object)default;
+            var _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f3 = new(default);
-            __f3.Invoke(default, unityEngineUIVerticalLayoutGroup, two);
+            __f3.Invoke(default, a, b);
             __f3.Invoke(default);
         }
 
@@ -106,21 +104,21 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            var a = (UnityEngine.Object)default;
+            var _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> __f4 = new(default);
-            __f4.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f4.Invoke(default, a);
             __f4.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_VerticalLayoutGroup_op_Equality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f5 = new(default);
-            __f5.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f5.Invoke(default, a, b);
             __f5.Invoke(default);
         }
 
@@ -129,11 +127,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // An explicitly typed declaration with default gives the same null UnityEngine.Object
             // as the cast form used elsewhere. Either form keeps the operator binding unchanged.
-            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            UnityEngine.Object a = default;
+            var b = (UnityEngine.Object)default;
+            var _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f6 = new(default);
-            __f6.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f6.Invoke(default, a, b);
             __f6.Invoke(default);
         }
 
@@ -144,32 +142,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Mask_op_Implicit()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            var a = (UnityEngine.Object)default;
+            var _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> __f7 = new(default);
-            __f7.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f7.Invoke(default, a);
             __f7.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Mask_op_Equality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f8 = new(default);
-            __f8.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f8.Invoke(default, a, b);
             __f8.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Mask_op_Inequality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f9 = new(default);
-            __f9.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f9.Invoke(default, a, b);
             __f9.Invoke(default);
         }
 
@@ -180,10 +178,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_MaskableGraphic_op_Implicit()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            var a = (UnityEngine.Object)default;
+            var _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> __f10 = new(default);
-            __f10.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f10.Invoke(default, a);
             __f10.Invoke(default);
         }
 
@@ -192,22 +190,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // The declared type is what selects the operator. Widening it to object would turn ==
             // into reference equality and stop preserving the UnityEngine.Object operator.
-            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            UnityEngine.Object a = default;
+            var b = (UnityEngine.Object)default;
+            var _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f11 = new(default);
-            __f11.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f11.Invoke(default, a, b);
             __f11.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_MaskableGraphic_op_Inequality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f12 = new(default);
-            __f12.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f12.Invoke(default, a, b);
             __f12.Invoke(default);
         }
 
@@ -218,32 +216,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_RawImage_op_Implicit()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            var a = (UnityEngine.Object)default;
+            var _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> __f13 = new(default);
-            __f13.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f13.Invoke(default, a);
             __f13.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_RawImage_op_Equality()
         {
-            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            UnityEngine.Object a = default;
+            var b = (UnityEngine.Object)default;
+            var _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f14 = new(default);
-            __f14.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f14.Invoke(default, a, b);
             __f14.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_RawImage_op_Inequality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f15 = new(default);
-            __f15.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f15.Invoke(default, a, b);
             __f15.Invoke(default);
         }
 
@@ -254,32 +252,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_RectMask2D_op_Implicit()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            var a = (UnityEngine.Object)default;
+            var _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> __f16 = new(default);
-            __f16.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f16.Invoke(default, a);
             __f16.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_RectMask2D_op_Equality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f17 = new(default);
-            __f17.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f17.Invoke(default, a, b);
             __f17.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_RectMask2D_op_Inequality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f18 = new(default);
-            __f18.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f18.Invoke(default, a, b);
             __f18.Invoke(default);
         }
 
@@ -290,32 +288,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Scrollbar_op_Implicit()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            var a = (UnityEngine.Object)default;
+            var _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> __f19 = new(default);
-            __f19.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f19.Invoke(default, a);
             __f19.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Scrollbar_op_Equality()
         {
-            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            UnityEngine.Object a = default;
+            var b = (UnityEngine.Object)default;
+            var _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f20 = new(default);
-            __f20.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f20.Invoke(default, a, b);
             __f20.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Scrollbar_op_Inequality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f21 = new(default);
-            __f21.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f21.Invoke(default, a, b);
             __f21.Invoke(default);
         }
 
@@ -325,32 +323,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_ScrollRect_op_Implicit()
         {
-            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
-            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            UnityEngine.Object a = default;
+            var _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> __f22 = new(default);
-            __f22.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f22.Invoke(default, a);
             __f22.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_ScrollRect_op_Equality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f23 = new(default);
-            __f23.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f23.Invoke(default, a, b);
             __f23.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_ScrollRect_op_Inequality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f24 = new(default);
-            __f24.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f24.Invoke(default, a, b);
             __f24.Invoke(default);
         }
 
@@ -361,32 +359,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Selectable_op_Implicit()
         {
-            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
-            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            UnityEngine.Object a = default;
+            var _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> __f25 = new(default);
-            __f25.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f25.Invoke(default, a);
             __f25.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Selectable_op_Equality()
         {
-            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            UnityEngine.Object a = default;
+            var b = (UnityEngine.Object)default;
+            var _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f26 = new(default);
-            __f26.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f26.Invoke(default, a, b);
             __f26.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Selectable_op_Inequality()
         {
-            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            UnityEngine.Object a = default;
+            var b = (UnityEngine.Object)default;
+            var _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f27 = new(default);
-            __f27.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f27.Invoke(default, a, b);
             __f27.Invoke(default);
         }
 
@@ -397,33 +395,33 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Slider_op_Implicit()
         {
-            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
-            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            UnityEngine.Object a = default;
+            var _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> __f28 = new(default);
-            __f28.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f28.Invoke(default, a);
             __f28.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Slider_op_Equality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f29 = new(default);
-            __f29.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f29.Invoke(default, a, b);
             __f29.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Slider_op_Inequality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            // The name two carries no meaning. The operand is still a null UnityEngine.Object.
-            var two = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup != two;
+            var a = (UnityEngine.Object)default;
+            // The operand is still a null UnityEngine.Object.
+            var b = (UnityEngine.Object)default;
+            var _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f30 = new(default);
-            __f30.Invoke(default, unityEngineUIVerticalLayoutGroup, two);
+            __f30.Invoke(default, a, b);
             __f30.Invoke(default);
         }
 
@@ -434,32 +432,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Text_op_Implicit()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            var a = (UnityEngine.Object)default;
+            var _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> __f31 = new(default);
-            __f31.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f31.Invoke(default, a);
             __f31.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Text_op_Equality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f32 = new(default);
-            __f32.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f32.Invoke(default, a, b);
             __f32.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Text_op_Inequality()
         {
-            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            UnityEngine.Object a = default;
+            var b = (UnityEngine.Object)default;
+            var _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f33 = new(default);
-            __f33.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f33.Invoke(default, a, b);
             __f33.Invoke(default);
         }
 
@@ -469,32 +467,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Toggle_op_Implicit()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            var a = (UnityEngine.Object)default;
+            var _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> __f34 = new(default);
-            __f34.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f34.Invoke(default, a);
             __f34.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Toggle_op_Equality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f35 = new(default);
-            __f35.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f35.Invoke(default, a, b);
             __f35.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Toggle_op_Inequality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f36 = new(default);
-            __f36.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f36.Invoke(default, a, b);
             __f36.Invoke(default);
         }
 
@@ -504,32 +502,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_ToggleGroup_op_Implicit()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            var a = (UnityEngine.Object)default;
+            var _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> __f37 = new(default);
-            __f37.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f37.Invoke(default, a);
             __f37.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_ToggleGroup_op_Equality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f38 = new(default);
-            __f38.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f38.Invoke(default, a, b);
             __f38.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_ToggleGroup_op_Inequality()
         {
-            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            UnityEngine.Object a = default;
+            var b = (UnityEngine.Object)default;
+            var _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f39 = new(default);
-            __f39.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f39.Invoke(default, a, b);
             __f39.Invoke(default);
         }
 
@@ -540,32 +538,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_BaseMeshEffect_op_Implicit()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            var a = (UnityEngine.Object)default;
+            var _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> __f40 = new(default);
-            __f40.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f40.Invoke(default, a);
             __f40.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_BaseMeshEffect_op_Equality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f41 = new(default);
-            __f41.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f41.Invoke(default, a, b);
             __f41.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_BaseMeshEffect_op_Inequality()
         {
-            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            UnityEngine.Object a = default;
+            var b = (UnityEngine.Object)default;
+            var _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f42 = new(default);
-            __f42.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f42.Invoke(default, a, b);
             __f42.Invoke(default);
         }
 
@@ -576,32 +574,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Outline_op_Implicit()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            var a = (UnityEngine.Object)default;
+            var _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> __f43 = new(default);
-            __f43.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f43.Invoke(default, a);
             __f43.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Outline_op_Equality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f44 = new(default);
-            __f44.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f44.Invoke(default, a, b);
             __f44.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Outline_op_Inequality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f45 = new(default);
-            __f45.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f45.Invoke(default, a, b);
             __f45.Invoke(default);
         }
 
@@ -611,32 +609,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_PositionAsUV1_op_Implicit()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            var a = (UnityEngine.Object)default;
+            var _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> __f46 = new(default);
-            __f46.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f46.Invoke(default, a);
             __f46.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_PositionAsUV1_op_Equality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f47 = new(default);
-            __f47.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f47.Invoke(default, a, b);
             __f47.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_PositionAsUV1_op_Inequality()
         {
-            UnityEngine.Object unityEngineUIVerticalLayoutGroup = default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            UnityEngine.Object a = default;
+            var b = (UnityEngine.Object)default;
+            var _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f48 = new(default);
-            __f48.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f48.Invoke(default, a, b);
             __f48.Invoke(default);
         }
 
@@ -646,32 +644,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Shadow_op_Implicit()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            var a = (UnityEngine.Object)default;
+            var _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> __f49 = new(default);
-            __f49.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f49.Invoke(default, a);
             __f49.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Shadow_op_Equality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f50 = new(default);
-            __f50.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f50.Invoke(default, a, b);
             __f50.Invoke(default);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Shadow_op_Inequality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f51 = new(default);
-            __f51.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f51.Invoke(default, a, b);
             __f51.Invoke(default);
         }
         
@@ -682,21 +680,21 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            var a = (UnityEngine.Object)default;
+            var _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> __f52 = new(default);
-            __f52.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f52.Invoke(default, a);
             __f52.Invoke(default);
         }
         
         [Preserve]
         public static void UnityEngine_UIElements_PanelEventHandler_op_Equality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f53 = new(default);
-            __f53.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f53.Invoke(default, a, b);
             __f53.Invoke(default);
         }
         
@@ -707,11 +705,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_PanelEventHandler_op_Inequality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup != unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f54 = new(default);
-            __f54.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f54.Invoke(default, a, b);
             __f54.Invoke(default);
         }
         
@@ -722,10 +720,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var _ = (bool)unityEngineUIVerticalLayoutGroup;
+            var a = (UnityEngine.Object)default;
+            var _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> __f55 = new(default);
-            __f55.Invoke(default, unityEngineUIVerticalLayoutGroup);
+            __f55.Invoke(default, a);
             __f55.Invoke(default);
         }
         
@@ -736,11 +734,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_PanelRaycaster_op_Equality()
         {
-            var unityEngineUIVerticalLayoutGroup = (UnityEngine.Object)default;
-            var unityEngineUIMaskableGraphic = (UnityEngine.Object)default;
-            var _ = unityEngineUIVerticalLayoutGroup == unityEngineUIMaskableGraphic;
+            var a = (UnityEngine.Object)default;
+            var b = (UnityEngine.Object)default;
+            var _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f56 = new(default);
-            __f56.Invoke(default, unityEngineUIVerticalLayoutGroup, unityEngineUIMaskableGraphic);
+            __f56.Invoke(default, a, b);
             __f56.Invoke(default);
         }
     }
