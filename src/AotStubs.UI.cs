@@ -26,14 +26,14 @@ namespace Unity.VisualScripting.Generated.Aot
             // types, then the return type last. A closed generic type that never appears in
             // compiled code has no ahead-of-time code, so each distinct argument list needs its
             // own stub.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f1 = new(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
             // Calling the Invoke overload that takes the arguments makes the compiler generate its
             // code for this instantiation.
-            __f1.Invoke(default, a, b);
+            invoker.Invoke(default, a, b);
             // The overload without arguments is referenced as well, so that it is also compiled
             // for this instantiation. Dropping either call leaves that path without generated
             // code.
-            __f1.Invoke(default);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -52,9 +52,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The single-argument form is Object in, bool out, matching the conversion operator.
             // It is a different closed generic type from the two-argument invoker, so it needs its
             // own reference.
-            StaticFunctionInvoker<UnityEngine.Object, bool> __f1 = new(default);
-            __f1.Invoke(default, a);
-            __f1.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -70,13 +70,11 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a == b;
-            // Each invoker local carries a distinct numbered name. The locals are method-scoped,
-            // so the numbers only need to differ within a method, and renumbering is harmless.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f2 = new(default);
-            __f2.Invoke(default, a, b);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
             // As in every stub, the argument-less Invoke is referenced after the full one. Their
             // order does not matter to the compiler.
-            __f2.Invoke(default);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -90,9 +88,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Only the operands' declared type UnityEngine.Object affects binding.
             var b = (UnityEngine.Object)default;
             var _ = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f3 = new(default);
-            __f3.Invoke(default, a, b);
-            __f3.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -106,9 +104,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var a = (UnityEngine.Object)default;
             var _ = (bool)a;
-            StaticFunctionInvoker<UnityEngine.Object, bool> __f4 = new(default);
-            __f4.Invoke(default, a);
-            __f4.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -117,9 +115,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f5 = new(default);
-            __f5.Invoke(default, a, b);
-            __f5.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -130,9 +128,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             var b = (UnityEngine.Object)default;
             var _ = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f6 = new(default);
-            __f6.Invoke(default, a, b);
-            __f6.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -144,9 +142,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var a = (UnityEngine.Object)default;
             var _ = (bool)a;
-            StaticFunctionInvoker<UnityEngine.Object, bool> __f7 = new(default);
-            __f7.Invoke(default, a);
-            __f7.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -155,9 +153,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f8 = new(default);
-            __f8.Invoke(default, a, b);
-            __f8.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -166,9 +164,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f9 = new(default);
-            __f9.Invoke(default, a, b);
-            __f9.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -180,9 +178,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var a = (UnityEngine.Object)default;
             var _ = (bool)a;
-            StaticFunctionInvoker<UnityEngine.Object, bool> __f10 = new(default);
-            __f10.Invoke(default, a);
-            __f10.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -193,9 +191,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             var b = (UnityEngine.Object)default;
             var _ = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f11 = new(default);
-            __f11.Invoke(default, a, b);
-            __f11.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -204,9 +202,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f12 = new(default);
-            __f12.Invoke(default, a, b);
-            __f12.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -218,9 +216,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var a = (UnityEngine.Object)default;
             var _ = (bool)a;
-            StaticFunctionInvoker<UnityEngine.Object, bool> __f13 = new(default);
-            __f13.Invoke(default, a);
-            __f13.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -229,9 +227,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             var b = (UnityEngine.Object)default;
             var _ = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f14 = new(default);
-            __f14.Invoke(default, a, b);
-            __f14.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -240,9 +238,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f15 = new(default);
-            __f15.Invoke(default, a, b);
-            __f15.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -254,9 +252,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var a = (UnityEngine.Object)default;
             var _ = (bool)a;
-            StaticFunctionInvoker<UnityEngine.Object, bool> __f16 = new(default);
-            __f16.Invoke(default, a);
-            __f16.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -265,9 +263,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f17 = new(default);
-            __f17.Invoke(default, a, b);
-            __f17.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -276,9 +274,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f18 = new(default);
-            __f18.Invoke(default, a, b);
-            __f18.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -290,9 +288,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var a = (UnityEngine.Object)default;
             var _ = (bool)a;
-            StaticFunctionInvoker<UnityEngine.Object, bool> __f19 = new(default);
-            __f19.Invoke(default, a);
-            __f19.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -301,9 +299,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             var b = (UnityEngine.Object)default;
             var _ = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f20 = new(default);
-            __f20.Invoke(default, a, b);
-            __f20.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -312,9 +310,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f21 = new(default);
-            __f21.Invoke(default, a, b);
-            __f21.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -325,9 +323,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             var _ = (bool)a;
-            StaticFunctionInvoker<UnityEngine.Object, bool> __f22 = new(default);
-            __f22.Invoke(default, a);
-            __f22.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -336,9 +334,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f23 = new(default);
-            __f23.Invoke(default, a, b);
-            __f23.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -347,9 +345,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f24 = new(default);
-            __f24.Invoke(default, a, b);
-            __f24.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -361,9 +359,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             var _ = (bool)a;
-            StaticFunctionInvoker<UnityEngine.Object, bool> __f25 = new(default);
-            __f25.Invoke(default, a);
-            __f25.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -372,9 +370,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             var b = (UnityEngine.Object)default;
             var _ = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f26 = new(default);
-            __f26.Invoke(default, a, b);
-            __f26.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -383,9 +381,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             var b = (UnityEngine.Object)default;
             var _ = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f27 = new(default);
-            __f27.Invoke(default, a, b);
-            __f27.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -397,9 +395,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             var _ = (bool)a;
-            StaticFunctionInvoker<UnityEngine.Object, bool> __f28 = new(default);
-            __f28.Invoke(default, a);
-            __f28.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -408,9 +406,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f29 = new(default);
-            __f29.Invoke(default, a, b);
-            __f29.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -420,9 +418,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The operand is still a null UnityEngine.Object.
             var b = (UnityEngine.Object)default;
             var _ = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f30 = new(default);
-            __f30.Invoke(default, a, b);
-            __f30.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -434,9 +432,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var a = (UnityEngine.Object)default;
             var _ = (bool)a;
-            StaticFunctionInvoker<UnityEngine.Object, bool> __f31 = new(default);
-            __f31.Invoke(default, a);
-            __f31.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -445,9 +443,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f32 = new(default);
-            __f32.Invoke(default, a, b);
-            __f32.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -456,9 +454,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             var b = (UnityEngine.Object)default;
             var _ = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f33 = new(default);
-            __f33.Invoke(default, a, b);
-            __f33.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -469,9 +467,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var a = (UnityEngine.Object)default;
             var _ = (bool)a;
-            StaticFunctionInvoker<UnityEngine.Object, bool> __f34 = new(default);
-            __f34.Invoke(default, a);
-            __f34.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -480,9 +478,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f35 = new(default);
-            __f35.Invoke(default, a, b);
-            __f35.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -491,9 +489,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f36 = new(default);
-            __f36.Invoke(default, a, b);
-            __f36.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -504,9 +502,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var a = (UnityEngine.Object)default;
             var _ = (bool)a;
-            StaticFunctionInvoker<UnityEngine.Object, bool> __f37 = new(default);
-            __f37.Invoke(default, a);
-            __f37.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -515,9 +513,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f38 = new(default);
-            __f38.Invoke(default, a, b);
-            __f38.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -526,9 +524,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             var b = (UnityEngine.Object)default;
             var _ = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f39 = new(default);
-            __f39.Invoke(default, a, b);
-            __f39.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -540,9 +538,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var a = (UnityEngine.Object)default;
             var _ = (bool)a;
-            StaticFunctionInvoker<UnityEngine.Object, bool> __f40 = new(default);
-            __f40.Invoke(default, a);
-            __f40.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -551,9 +549,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f41 = new(default);
-            __f41.Invoke(default, a, b);
-            __f41.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -562,9 +560,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             var b = (UnityEngine.Object)default;
             var _ = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f42 = new(default);
-            __f42.Invoke(default, a, b);
-            __f42.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -576,9 +574,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var a = (UnityEngine.Object)default;
             var _ = (bool)a;
-            StaticFunctionInvoker<UnityEngine.Object, bool> __f43 = new(default);
-            __f43.Invoke(default, a);
-            __f43.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -587,9 +585,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f44 = new(default);
-            __f44.Invoke(default, a, b);
-            __f44.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -598,9 +596,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f45 = new(default);
-            __f45.Invoke(default, a, b);
-            __f45.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -611,9 +609,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var a = (UnityEngine.Object)default;
             var _ = (bool)a;
-            StaticFunctionInvoker<UnityEngine.Object, bool> __f46 = new(default);
-            __f46.Invoke(default, a);
-            __f46.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -622,9 +620,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f47 = new(default);
-            __f47.Invoke(default, a, b);
-            __f47.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -633,9 +631,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             var b = (UnityEngine.Object)default;
             var _ = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f48 = new(default);
-            __f48.Invoke(default, a, b);
-            __f48.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -646,9 +644,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var a = (UnityEngine.Object)default;
             var _ = (bool)a;
-            StaticFunctionInvoker<UnityEngine.Object, bool> __f49 = new(default);
-            __f49.Invoke(default, a);
-            __f49.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -657,9 +655,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f50 = new(default);
-            __f50.Invoke(default, a, b);
-            __f50.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -668,9 +666,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f51 = new(default);
-            __f51.Invoke(default, a, b);
-            __f51.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -682,9 +680,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var a = (UnityEngine.Object)default;
             var _ = (bool)a;
-            StaticFunctionInvoker<UnityEngine.Object, bool> __f52 = new(default);
-            __f52.Invoke(default, a);
-            __f52.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
         
         [Preserve]
@@ -693,14 +691,14 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f53 = new(default);
-            __f53.Invoke(default, a, b);
-            __f53.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
-        /// The inequality stub for this handler mirrors the equality stub above it, with a separate
-        /// numbered invoker local.
+        /// The inequality stub for this handler mirrors the equality stub above it, with its own
+        /// invoker local.
         /// </summary>
         [Preserve]
         public static void UnityEngine_UIElements_PanelEventHandler_op_Inequality()
@@ -708,9 +706,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f54 = new(default);
-            __f54.Invoke(default, a, b);
-            __f54.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -722,9 +720,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var a = (UnityEngine.Object)default;
             var _ = (bool)a;
-            StaticFunctionInvoker<UnityEngine.Object, bool> __f55 = new(default);
-            __f55.Invoke(default, a);
-            __f55.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
         
         /// <summary>
@@ -737,9 +735,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var a = (UnityEngine.Object)default;
             var b = (UnityEngine.Object)default;
             var _ = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> __f56 = new(default);
-            __f56.Invoke(default, a, b);
-            __f56.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
     }
 }
