@@ -39,11 +39,10 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_EventSystems_EventSystem_op_Implicit() {
 			UnityEngine.Object eventsystem = default(UnityEngine.Object);
-			// The cast is an identity cast, since the variable already has type
-			// UnityEngine.Object. Assigning the result to bool then goes through
-			// UnityEngine.Object's implicit bool operator, which is the member this stub keeps. A
-			// null or destroyed object converts to false, so this line yields false.
-			bool flag = (UnityEngine.Object)eventsystem;
+			// Assigning the variable to bool goes through UnityEngine.Object's implicit bool
+			// operator, which is the member this stub keeps. A null or destroyed object converts
+			// to false, so this line yields false.
+			bool flag = eventsystem;
 			// Two type arguments fit the implicit operator: one Object operand and the bool
 			// result. Reusing the three-argument form here would keep the comparison instantiation
 			// instead of this one.
@@ -73,7 +72,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_EventSystems_EventTrigger_op_Implicit() {
 			UnityEngine.Object eventtrigger = default(UnityEngine.Object);
-			bool flag = (UnityEngine.Object)eventtrigger;
+			bool flag = eventtrigger;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, eventtrigger);invoker.Invoke(null);
 		}
@@ -96,7 +95,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseInput_op_Implicit() {
 			UnityEngine.Object baseinput = default(UnityEngine.Object);
-			bool flag = (UnityEngine.Object)baseinput;
+			bool flag = baseinput;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, baseinput);invoker.Invoke(null);
 		}
@@ -119,7 +118,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit() {
 			UnityEngine.Object baseinputmodule = default(UnityEngine.Object);
-			bool flag = (UnityEngine.Object)baseinputmodule;
+			bool flag = baseinputmodule;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, baseinputmodule);invoker.Invoke(null);
 		}
@@ -142,7 +141,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit() {
 			UnityEngine.Object pointerinputmodule = default(UnityEngine.Object);
-			bool flag = (UnityEngine.Object)pointerinputmodule;
+			bool flag = pointerinputmodule;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, pointerinputmodule);invoker.Invoke(null);
 		}
@@ -165,7 +164,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit() {
 			UnityEngine.Object standaloneinputmodule = default(UnityEngine.Object);
-			bool flag = (UnityEngine.Object)standaloneinputmodule;
+			bool flag = standaloneinputmodule;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, standaloneinputmodule);invoker.Invoke(null);
 		}
@@ -188,7 +187,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit() {
 			UnityEngine.Object baseraycaster = default(UnityEngine.Object);
-			bool flag = (UnityEngine.Object)baseraycaster;
+			bool flag = baseraycaster;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, baseraycaster);invoker.Invoke(null);
 		}
@@ -211,7 +210,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit() {
 			UnityEngine.Object physics2draycaster = default(UnityEngine.Object);
-			bool flag = (UnityEngine.Object)physics2draycaster;
+			bool flag = physics2draycaster;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, physics2draycaster);invoker.Invoke(null);
 		}
@@ -234,7 +233,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit() {
 			UnityEngine.Object physicsraycaster = default(UnityEngine.Object);
-			bool flag = (UnityEngine.Object)physicsraycaster;
+			bool flag = physicsraycaster;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, physicsraycaster);invoker.Invoke(null);
 		}
@@ -261,7 +260,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_EventSystems_UIBehaviour_op_Implicit() {
 			UnityEngine.Object uibehaviour = default(UnityEngine.Object);
-			bool flag = (UnityEngine.Object)uibehaviour;
+			bool flag = uibehaviour;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, uibehaviour);invoker.Invoke(null);
 		}
@@ -289,7 +288,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void TMPro_TextContainer_op_Implicit() {
 			UnityEngine.Object textcontainer = default(UnityEngine.Object);
-			bool flag = (UnityEngine.Object)textcontainer;
+			bool flag = textcontainer;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, textcontainer);invoker.Invoke(null);
 		}
@@ -312,7 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void TMPro_TextMeshPro_op_Implicit() {
 			UnityEngine.Object textmeshpro = default(UnityEngine.Object);
-			bool flag = (UnityEngine.Object)textmeshpro;
+			bool flag = textmeshpro;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, textmeshpro);invoker.Invoke(null);
 		}
@@ -335,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void TMPro_TextMeshProUGUI_op_Implicit() {
 			UnityEngine.Object textmeshprougui = default(UnityEngine.Object);
-			bool flag = (UnityEngine.Object)textmeshprougui;
+			bool flag = textmeshprougui;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, textmeshprougui);invoker.Invoke(null);
 		}
@@ -358,7 +357,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void TMPro_TMP_Asset_op_Implicit() {
 			UnityEngine.Object tmp_asset = default(UnityEngine.Object);
-			bool flag = (UnityEngine.Object)tmp_asset;
+			bool flag = tmp_asset;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, tmp_asset);invoker.Invoke(null);
 		}
@@ -381,7 +380,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void TMPro_TMP_ColorGradient_op_Implicit() {
 			UnityEngine.Object tmp_colorgradient = default(UnityEngine.Object);
-			bool flag = (UnityEngine.Object)tmp_colorgradient;
+			bool flag = tmp_colorgradient;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, tmp_colorgradient);invoker.Invoke(null);
 		}
@@ -404,7 +403,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void TMPro_TMP_Dropdown_op_Implicit() {
 			UnityEngine.Object tmp_dropdown = default(UnityEngine.Object);
-			bool flag = (UnityEngine.Object)tmp_dropdown;
+			bool flag = tmp_dropdown;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, tmp_dropdown);invoker.Invoke(null);
 		}
@@ -427,7 +426,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void TMPro_TMP_FontAsset_op_Implicit() {
 			UnityEngine.Object tmp_fontasset = default(UnityEngine.Object);
-			bool flag = (UnityEngine.Object)tmp_fontasset;
+			bool flag = tmp_fontasset;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, tmp_fontasset);invoker.Invoke(null);
 		}
@@ -450,7 +449,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void TMPro_TMP_InputField_op_Implicit() {
 			UnityEngine.Object tmp_inputfield = default(UnityEngine.Object);
-			bool flag = (UnityEngine.Object)tmp_inputfield;
+			bool flag = tmp_inputfield;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, tmp_inputfield);invoker.Invoke(null);
 		}
@@ -473,7 +472,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void TMPro_TMP_InputValidator_op_Implicit() {
 			UnityEngine.Object tmp_inputvalidator = default(UnityEngine.Object);
-			bool flag = (UnityEngine.Object)tmp_inputvalidator;
+			bool flag = tmp_inputvalidator;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, tmp_inputvalidator);invoker.Invoke(null);
 		}
