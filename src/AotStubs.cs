@@ -42,10 +42,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_ThemeStyleSheet_op_Implicit()
         {
             UnityEngine.Object a1 = default(UnityEngine.Object);
-            // The cast syntax calls UnityEngine.Object's implicit bool operator, the truth test a
+            // Assigning to bool calls UnityEngine.Object's implicit bool operator, the truth test a
             // graph uses for "does this exist". It yields false for null and for destroyed
             // objects, so with the null operand here it returns false.
-            bool b1 = (bool)a1;
+            bool b1 = a1;
             // Invoker shape for one Object argument returning bool, matching the truth test. The
             // equality stubs use the two-argument shape instead.
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null, a1);
@@ -83,7 +83,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
         {
             UnityEngine.Object a1 = default(UnityEngine.Object);
-            bool b1 = (bool)a1;
+            bool b1 = a1;
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null, a1);
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null);
         }
@@ -116,7 +116,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit()
         {
             UnityEngine.Object a1 = default(UnityEngine.Object);
-            bool b1 = (bool)a1;
+            bool b1 = a1;
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null, a1);
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null);
         }
@@ -149,7 +149,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_VectorImage_op_Implicit()
         {
             UnityEngine.Object a1 = default(UnityEngine.Object);
-            bool b1 = (bool)a1;
+            bool b1 = a1;
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null, a1);
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null);
         }
@@ -182,7 +182,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_WheelCollider_op_Implicit()
         {
             UnityEngine.Object a1 = default(UnityEngine.Object);
-            bool b1 = (bool)a1;
+            bool b1 = a1;
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null, a1);
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null);
         }
@@ -215,7 +215,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Video_VideoClip_op_Implicit()
         {
             UnityEngine.Object a1 = default(UnityEngine.Object);
-            bool b1 = (bool)a1;
+            bool b1 = a1;
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null, a1);
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null);
         }
@@ -248,7 +248,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Video_VideoPlayer_op_Implicit()
         {
             UnityEngine.Object a1 = default(UnityEngine.Object);
-            bool b1 = (bool)a1;
+            bool b1 = a1;
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null, a1);
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null);
         }
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_WindZone_op_Implicit()
         {
             UnityEngine.Object a1 = default(UnityEngine.Object);
-            bool b1 = (bool)a1;
+            bool b1 = a1;
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null, a1);
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null);
         }
@@ -313,7 +313,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void FenceLayout_op_Implicit()
         {
             UnityEngine.Object a1 = default(UnityEngine.Object);
-            bool b1 = (bool)a1;
+            bool b1 = a1;
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null, a1);
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null);
         }
@@ -346,7 +346,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Base_op_Implicit()
         {
             UnityEngine.Object a1 = default(UnityEngine.Object);
-            bool b1 = (bool)a1;
+            bool b1 = a1;
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null, a1);
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null);
         }
@@ -378,7 +378,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void BaseHitUI_op_Implicit()
         {
             UnityEngine.Object a1 = default(UnityEngine.Object);
-            bool b1 = (bool)a1;
+            bool b1 = a1;
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null, a1);
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null);
         }
@@ -410,7 +410,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void FirstScript_op_Implicit()
         {
             UnityEngine.Object a1 = default(UnityEngine.Object);
-            bool b1 = (bool)a1;
+            bool b1 = a1;
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null, a1);
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null);
         }
@@ -443,7 +443,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void BulletScript_op_Implicit()
         {
             UnityEngine.Object a1 = default(UnityEngine.Object);
-            bool b1 = (bool)a1;
+            bool b1 = a1;
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null, a1);
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null);
         }
@@ -476,7 +476,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ChangeScene_op_Implicit()
         {
             UnityEngine.Object a1 = default(UnityEngine.Object);
-            bool b1 = (bool)a1;
+            bool b1 = a1;
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null, a1);
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null);
         }
@@ -509,7 +509,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void EnemyCannonFSM_op_Implicit()
         {
             UnityEngine.Object a1 = default(UnityEngine.Object);
-            bool b1 = (bool)a1;
+            bool b1 = a1;
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null, a1);
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null);
         }
@@ -541,7 +541,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void EnemyFSM_op_Implicit()
         {
             UnityEngine.Object a1 = default(UnityEngine.Object);
-            bool b1 = (bool)a1;
+            bool b1 = a1;
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null, a1);
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null);
         }
@@ -573,7 +573,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void EnemyMovement_op_Implicit()
         {
             UnityEngine.Object a1 = default(UnityEngine.Object);
-            bool b1 = (bool)a1;
+            bool b1 = a1;
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null, a1);
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null);
         }
@@ -606,7 +606,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void NewBehaviourScript_op_Implicit()
         {
             UnityEngine.Object a1 = default(UnityEngine.Object);
-            bool b1 = (bool)a1;
+            bool b1 = a1;
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null, a1);
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null);
         }
@@ -639,7 +639,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ScoreOnDeath_op_Implicit()
         {
             UnityEngine.Object a1 = default(UnityEngine.Object);
-            bool b1 = (bool)a1;
+            bool b1 = a1;
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null, a1);
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null);
         }
@@ -671,7 +671,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ScoreUI_op_Implicit()
         {
             UnityEngine.Object a1 = default(UnityEngine.Object);
-            bool b1 = (bool)a1;
+            bool b1 = a1;
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null, a1);
             new StaticFunctionInvoker<UnityEngine.Object, bool>(null).Invoke(null);
         }
