@@ -36,12 +36,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			// operator is declared on UnityEngine.Object. The invoker's type must match the
 			// declaring signature for the closed generic to be the one the graph asks for at run
 			// time.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// Both Invoke overloads are called, the typed one and the array form. Each one forces
 			// its own instantiation to be compiled, and dropping either can leave that call path
 			// without native code.
-			invoker1.Invoke(null, arg0, arg1);
-			invoker1.Invoke(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -59,9 +59,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			var val1 = (bool)arg0;
 			// A single-argument invoker matches the unary bool conversion, just as the
 			// two-argument form matches == and !=.
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -72,9 +72,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// For UnityEngine.Object, == compares through Unity's own equality, so a destroyed
 			// object equals null. The stub keeps that overload, not reference equality.
 			var val1 = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0, arg1);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -83,9 +83,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			var val1 = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0, arg1);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -98,9 +98,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_ScrollbarEventHandler arg0 = null;
 			var val1 = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -109,9 +109,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_ScrollbarEventHandler arg0 = null;
 			TMPro.TMP_ScrollbarEventHandler arg1 = null;
 			var val1 = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0, arg1);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -120,9 +120,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_ScrollbarEventHandler arg0 = null;
 			TMPro.TMP_ScrollbarEventHandler arg1 = null;
 			var val1 = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0, arg1);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -130,9 +130,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_SelectionCaret arg0 = null;
 			var val1 = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -141,9 +141,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_SelectionCaret arg0 = null;
 			TMPro.TMP_SelectionCaret arg1 = null;
 			var val1 = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0, arg1);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -152,9 +152,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_SelectionCaret arg0 = null;
 			TMPro.TMP_SelectionCaret arg1 = null;
 			var val1 = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0, arg1);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -166,9 +166,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_Settings arg0 = null;
 			var val1 = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -177,9 +177,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_Settings arg0 = null;
 			TMPro.TMP_Settings arg1 = null;
 			var val1 = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0, arg1);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -188,9 +188,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_Settings arg0 = null;
 			TMPro.TMP_Settings arg1 = null;
 			var val1 = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0, arg1);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -198,9 +198,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_SpriteAnimator arg0 = null;
 			var val1 = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -209,9 +209,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_SpriteAnimator arg0 = null;
 			TMPro.TMP_SpriteAnimator arg1 = null;
 			var val1 = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0, arg1);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -220,9 +220,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_SpriteAnimator arg0 = null;
 			TMPro.TMP_SpriteAnimator arg1 = null;
 			var val1 = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0, arg1);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -235,9 +235,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_SpriteAsset arg0 = null;
 			var val1 = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -246,9 +246,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_SpriteAsset arg0 = null;
 			TMPro.TMP_SpriteAsset arg1 = null;
 			var val1 = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0, arg1);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -257,9 +257,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_SpriteAsset arg0 = null;
 			TMPro.TMP_SpriteAsset arg1 = null;
 			var val1 = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0, arg1);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -267,9 +267,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_StyleSheet arg0 = null;
 			var val1 = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -278,9 +278,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_StyleSheet arg0 = null;
 			TMPro.TMP_StyleSheet arg1 = null;
 			var val1 = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0, arg1);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -289,9 +289,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_StyleSheet arg0 = null;
 			TMPro.TMP_StyleSheet arg1 = null;
 			var val1 = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0, arg1);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -299,9 +299,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_SubMesh arg0 = null;
 			var val1 = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -310,9 +310,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_SubMesh arg0 = null;
 			TMPro.TMP_SubMesh arg1 = null;
 			var val1 = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0, arg1);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -321,9 +321,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_SubMesh arg0 = null;
 			TMPro.TMP_SubMesh arg1 = null;
 			var val1 = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0, arg1);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -331,9 +331,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_SubMeshUI arg0 = null;
 			var val1 = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -342,9 +342,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_SubMeshUI arg0 = null;
 			TMPro.TMP_SubMeshUI arg1 = null;
 			var val1 = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0, arg1);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -353,9 +353,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_SubMeshUI arg0 = null;
 			TMPro.TMP_SubMeshUI arg1 = null;
 			var val1 = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0, arg1);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -367,9 +367,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_Text arg0 = null;
 			var val1 = (bool)arg0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -378,9 +378,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_Text arg0 = null;
 			TMPro.TMP_Text arg1 = null;
 			var val1 = arg0 == arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0, arg1);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -389,9 +389,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			TMPro.TMP_Text arg0 = null;
 			TMPro.TMP_Text arg1 = null;
 			var val1 = arg0 != arg1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, arg0, arg1);
-			invoker1.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 	}
 }
