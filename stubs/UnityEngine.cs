@@ -8,9 +8,9 @@ namespace UnityEngine
     /// </summary>
     public class Object
     {
-        public static implicit operator bool(Object exists)
+        public static implicit operator bool(Object value)
         {
-            return !ReferenceEquals(exists, null);
+            return !ReferenceEquals(value, null);
         }
 
         public static bool operator ==(Object x, Object y)
