@@ -415,7 +415,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Slider_op_Inequality()
         {
             var a = (UnityEngine.Object)default;
-            // The operand is still a null UnityEngine.Object.
+            // Like the first, the second operand is a null UnityEngine.Object.
             var b = (UnityEngine.Object)default;
             var _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new(default);
